@@ -63,6 +63,8 @@ namespace TestApp {
             }
             if ((connectionId == 3)) {
                 this.grdTitleBar = ((System.Windows.Controls.Grid)(target));
+
+                this.grdTitleBar.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.TitleBar_MouseLeftButtonDown);
                 return;
             }
             // The close handler is wired here, not in the constructor, because the button exists
@@ -73,7 +75,12 @@ namespace TestApp {
                 this.btnClose.Click += new System.Windows.RoutedEventHandler(this.btnClose_Click);
                 return;
             }
-            // Any id other than 1 to 4 marks content as loaded, so a later InitializeComponent
+            // The globe is not named, so its handler is attached to the element given.
+            if ((connectionId == 5)) {
+                ((System.Windows.Shapes.Ellipse)(target)).MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.Globe_MouseLeftButtonDown);
+                return;
+            }
+            // Any id other than 1 to 5 marks content as loaded, so a later InitializeComponent
             // call does nothing.
             this._contentLoaded = true;
         }
